@@ -1,0 +1,23 @@
+using System.Windows;
+
+namespace LoadProfileGenerator
+{
+    /// <summary>
+    ///     Interaction logic for ScrollingErrorWindow.xaml
+    /// </summary>
+    public partial class ScrollingErrorWindow : Window
+    {
+        public ScrollingErrorWindow(string message, string header = "Error")
+        {
+            // Must run first, because TextBlock1 exists only afterwards.
+            InitializeComponent();
+            TextBlock1.Text = message;
+            // Set after InitializeComponent so the header replaces the title given in the XAML.
+            Title = header;
+        }
+
+        private void Button1Click(object sender, RoutedEventArgs e) => Close();
+
+        private void CopyToClipboard(object sender, RoutedEventArgs e) => Clipboard.SetText(TextBlock1.Text);
+    }
+}
