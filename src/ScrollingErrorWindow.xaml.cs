@@ -16,7 +16,7 @@ namespace LoadProfileGenerator
             Title = header;
         }
 
-        private void Button1Click(object sender, RoutedEventArgs e) => Close();
+        private void CloseWindow(object sender, RoutedEventArgs e) => Close();
 
         private void CopyToClipboard(object sender, RoutedEventArgs e) => Clipboard.SetText(TextBlock1.Text);
     }
