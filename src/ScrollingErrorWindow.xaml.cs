@@ -9,15 +9,15 @@ namespace LoadProfileGenerator
     {
         public ScrollingErrorWindow(string message, string header = "Error")
         {
-            // Must run first, because TextBlock1 exists only afterwards.
+            // Must run first, because MessageTextBlock exists only afterwards.
             InitializeComponent();
-            TextBlock1.Text = message;
+            MessageTextBlock.Text = message;
             // Set after InitializeComponent so the header replaces the title given in the XAML.
             Title = header;
         }
 
         private void CloseWindow(object sender, RoutedEventArgs e) => Close();
 
-        private void CopyToClipboard(object sender, RoutedEventArgs e) => Clipboard.SetText(TextBlock1.Text);
+        private void CopyToClipboard(object sender, RoutedEventArgs e) => Clipboard.SetText(MessageTextBlock.Text);
     }
 }
